@@ -1,0 +1,10 @@
+namespace selrorex.Comunicacion
+{
+    class IprogramasDoscarcs
+    {
+        public IprogramasDoscarcs()
+        {
+
+        }
+    }
+}

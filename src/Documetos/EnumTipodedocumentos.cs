@@ -1,0 +1,9 @@
+namespace selrorex.Documetos
+{
+    enum EnumTipodedocumentos
+    {
+        Albaranes,
+        Tickets,
+        Facturas
+    }
+}

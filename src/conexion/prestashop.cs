@@ -1,0 +1,9 @@
+namespace selrorex.conexion
+{
+    /// <summary>
+    /// Has no members.
+    /// </summary>
+    class prestashop
+    {
+    }
+}
