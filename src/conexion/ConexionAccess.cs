@@ -1,6 +1,5 @@
 using Dapper;
 using selrorex.POJO;
-using selrorex.Utils;
 using System;
 using System.Data.OleDb;
 using System.Linq;
