@@ -362,8 +362,8 @@ namespace selrorex.Programas
                 Titular = "",
                 Domicilio = order.billing.address_1,
                 CodigoPostal = order.billing.postcode,
-                Poblacion = order.billing.state,
-                Provincia = order.billing.city,
+                Poblacion = order.billing.city,
+                Provincia = order.billing.state,
                 Pais = order.billing.country,
                 
                 Telefono1 = order.billing.phone,

@@ -15,7 +15,6 @@ using selrorex.Programas;
 using Newtonsoft.Json.Linq;
 using WooCommerceNET;
 using WooCommerceNET.WooCommerce.v3;
-using WooCommerceNET.WooCommerce.v3.Extension;
 
 namespace selrorex.conexion
 {
@@ -587,6 +586,18 @@ namespace selrorex.conexion
         public async void numerodepaginasdepedidos()
         {
 
+        }
+
+        public long Crearcliente(dynamic cliente)
+        {
+            return Crearcliente((object)cliente, tipodeprograma());
+        }
+
+        public async Task<List<T>> ObtenerCargar<T>()
+        {
+            object lista = typeof(T) == typeof(Order) ? await Listadepedidos()
+                : typeof(T) == typeof(ProductCategory) ? await ObtenerCategorias() : (object)await buscarproducto();
+            return (List<T>)lista;
         }
 
         public long Crearcliente(object orderitem, Comunicacion.Documentos documentos)
