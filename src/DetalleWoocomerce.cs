@@ -215,8 +215,8 @@ namespace selrorex
                                 cargando.Text = "Importando  \r\n " + Properties.Settings.Default.Tipododecumento + " \r\n" + idpedido.ToString();
                                 dtglistadowoocomerce.Rows[i].DefaultCellStyle.ForeColor = Color.Red;
                                 // The download asks for the order only with status completed. When
-                                // it returns null, column 6 is left as is, but the row still turns
-                                // green and is counted.
+                                // nothing is imported, column 6 is left as is, but the row still
+                                // turns green and is counted.
                                 object[] claveadenaporpedido = await conexionPlataforma.descargarpedidos(
                                                          new Dictionary<string, string>
                                                         {
@@ -224,10 +224,14 @@ namespace selrorex
                                     {"include",idpedido.ToString()},
 }
                                                          );
-                                if (claveadenaporpedido != null)
+                                if (claveadenaporpedido != null && (int)claveadenaporpedido[0] > 0)
                                 {
                                     string[] claveactual = (string[])claveadenaporpedido[1];
                                        dtglistadowoocomerce.Rows[i].Cells[6].Value = Properties.Settings.Default.Tipododecumento.Substring(0, 2)+" : "+claveactual[0];
+                                }
+                                else
+                                {
+                                    igorarimportados = true;
                                 }
                                 dtglistadowoocomerce.Rows[i].DefaultCellStyle.ForeColor = Color.Green;
                                 cargando.Visible = false;

@@ -32,7 +32,7 @@ namespace selrorex
 			foreach (Familias item in lb)
 			{
 				// Codigo must be numeric, or int.Parse throws and stops filling the grid.
-				EnlaceCategoria enlaceCategoria = Isqlite.GetbuscarCodigodecategorias(int.Parse(item.Codigo));
+				EnlaceCategoria enlaceCategoria = Isqlite.getenlacefamilia(int.Parse(item.Codigo));
 				
 				string idCategoriaFinal = "";
 				string nombre = "";
@@ -105,9 +105,11 @@ namespace selrorex
 			{
 				string idCategoriaFinal = dataGridViewresueltado.Rows[e.RowIndex].Cells[0].Value.ToString();
 				string idFamilia = dataGridViewenlace.Rows[posicion].Cells[0].Value.ToString();
-				string idCategoria = dataGridViewresueltado.Rows[e.RowIndex].Cells[0].Value.ToString();
+				// A family already linked keeps its category, so the save updates that link.
+				EnlaceCategoria enlace = (EnlaceCategoria)dataGridViewenlace.Rows[posicion].Cells[4].Tag;
+				string idCategoria = enlace != null ? enlace.idcategoria.ToString() : idCategoriaFinal;
 				string nombre = dataGridViewresueltado.Rows[e.RowIndex].Cells[1].Value.ToString();
-				gaurdarcategoria(idCategoriaFinal, idFamilia, idCategoria , nombre);
+				gaurdarcategoria(idFamilia, idCategoria, idCategoriaFinal, nombre);
 				dataGridViewenlace.Rows[posicion].Cells[2].Value = idCategoriaFinal;
 				dataGridViewenlace.Rows[posicion].Cells[3].Value = dataGridViewresueltado.Rows[e.RowIndex].Cells[1].Value.ToString();
 
