@@ -1,0 +1,55 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using selrorex.activacion;
+using Xunit;
+
+namespace selrorex.Tests
+{
+    public class LicenciaTests
+    {
+        [Fact]
+        public void SinLicenciaElArranqueAbreLaActivacionYElServidorLaRechaza()
+        {
+            using (new Entorno())
+            {
+                Form abierta = null;
+                Ui.Run(async () =>
+                {
+                    MethodInfo main = typeof(Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic);
+                    // Main runs the window's own message loop; the test goes on inside it.
+                    SynchronizationContextPost(() => main.Invoke(null, null));
+                    await Ui.Hasta(() => Application.OpenForms.Count > 0, "una ventana");
+                    abierta = Application.OpenForms[0];
+                    Assert.IsType<VentanadeActivacion>(abierta);
+                    Ui.Ctl<TextBox>(abierta, "txtLicencia").Text = "LIC-0001";
+                    Ui.Ctl<TextBox>(abierta, "txtHash").Text = "abc";
+                    Ui.Ctl<Button>(abierta, "btnActivar").PerformClick();
+                    Label mensaje = Ui.Ctl<Label>(abierta, "lblMensaje");
+                    await Ui.Hasta(() => mensaje.Text.StartsWith("Error Conexion API"), "el error de conexion");
+                    Assert.Equal("", Properties.Settings.Default.licencia);
+                    Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is FrmMenuPrincipal);
+                });
+            }
+        }
+
+        private static void SynchronizationContextPost(Action accion)
+        {
+            System.Threading.SynchronizationContext.Current.Post(_ => accion(), null);
+        }
+
+        [Fact]
+        public void ElCifradoDevuelveLoCifradoYRechazaLoQueNoEsSuyo()
+        {
+            var cifrado = new cifradoIV();
+            string texto = "{\"licencia\":\"LIC-0001\",\"hash\":\"ñ\"}";
+            string uno = cifrado.EncryptString(texto);
+            Assert.NotEqual(uno, cifrado.EncryptString(texto));
+            Assert.Equal(texto, cifrado.DecryptString(uno));
+            Assert.ThrowsAny<Exception>(() => cifrado.DecryptString("<html>error</html>"));
+            Assert.ThrowsAny<Exception>(() => cifrado.DecryptString(Convert.ToBase64String(new byte[48])));
+        }
+    }
+}
