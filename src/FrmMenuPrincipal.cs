@@ -1,5 +1,4 @@
 using System;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using selrorex.conexion;
 using selrorex.POJO;
@@ -18,8 +17,7 @@ namespace selrorex
         private async void FrmMenuPrincipal_Load(object sender, EventArgs e)
         {
             conexion = new woocommerce();
-            // dasboard blocks on its request, so it runs off the UI thread.
-            DatosDasboard datos = await Task.Run(() => ((Comunicacion.IConexionPlataforma)conexion).dasboard());
+            DatosDasboard datos = await ((Comunicacion.IConexionPlataforma)conexion).dasboard();
             if (datos == null)
                 return;
             tileVentas.cantidad = datos.total_sales;

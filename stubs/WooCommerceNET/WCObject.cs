@@ -55,9 +55,3 @@ namespace WooCommerceNET.WooCommerce.v3
         public Task<SettingOption> GetSettingOption(string groupId, string id) => api.Call<SettingOption>("GET", $"settings/{groupId}/{id}");
     }
 }
-
-namespace WooCommerceNET.WooCommerce.v3.Extension
-{
-    // The program imports this namespace; nothing in it is used.
-    static class Unused { }
-}
