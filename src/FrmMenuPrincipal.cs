@@ -1,4 +1,5 @@
 using System;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using selrorex.conexion;
 using selrorex.POJO;
@@ -17,7 +18,9 @@ namespace selrorex
         private async void FrmMenuPrincipal_Load(object sender, EventArgs e)
         {
             conexion = new woocommerce();
-            DatosDasboard datos = await ((Comunicacion.IConexionPlataforma)conexion).dasboard();
+            // The report blocks until the shop answers, so it runs off the window's thread while the
+            // tiles' spinners turn.
+            DatosDasboard datos = await Task.Run(() => ((Comunicacion.IConexionPlataforma)conexion).dasboard());
             if (datos == null)
                 return;
             tileVentas.cantidad = datos.total_sales;

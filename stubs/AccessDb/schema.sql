@@ -16,6 +16,6 @@ INSERT INTO Articulos VALUES
  ('REF002', 'Cerveza', 1, 2.50, '', 1, -1, 0),
  ('REF003', 'Menu del dia', 2, 10.00, '', 1, -1, -1),
  ('REF004', 'Tarta de queso', 3, 4.00, '', 2, 0, 0),
- ('REF005', 'Cafe solo', 4, 1.20, 'img/cafe.png', 2, -1, 0),
+ ('REF005', 'Cafe solo', 4, 1.20, 'imagenes\cafe.png', 2, -1, 0),
  ('REF006', 'Bocadillo', 2, 5.00, '', 2, 0, 0);
 INSERT INTO Clientes (Codigo, [Razon Social], [E-Mail]) VALUES (1, 'Ana García', 'ana@example.com');
