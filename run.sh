@@ -17,11 +17,12 @@ impresora
 
 case "${1:-}" in
 test)
+  log=$(mktemp)
   dll=$(ls tests/selrorex.Tests/bin/Debug/net48/*/selrorex.Tests.dll | head -1)
-  xvfb-run -a mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" "$dll" -noappdomain -verbose | tee /tmp/selrorex-tests.log
-  total=$(grep -oP 'Total: \K[0-9]+' /tmp/selrorex-tests.log | tail -1)
-  fallos=$(( $(grep -oP 'Failed: \K[0-9]+' /tmp/selrorex-tests.log | tail -1) + $(grep -oP 'Errors: \K[0-9]+' /tmp/selrorex-tests.log | tail -1) ))
-  saltos=$(grep -oP 'Skipped: \K[0-9]+' /tmp/selrorex-tests.log | tail -1)
+  xvfb-run -a mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" "$dll" -noappdomain -verbose | tee "$log"
+  total=$(grep -oP 'Total: \K[0-9]+' "$log" | tail -1)
+  fallos=$(( $(grep -oP 'Failed: \K[0-9]+' "$log" | tail -1) + $(grep -oP 'Errors: \K[0-9]+' "$log" | tail -1) ))
+  saltos=$(grep -oP 'Skipped: \K[0-9]+' "$log" | tail -1)
   echo "$((total - fallos - saltos)) passed, $fallos failed"
   [ "$fallos" -eq 0 ] && [ "$total" -gt 0 ] ;;
 start)
