@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# bash run.sh test  : builds everything and runs all the tests (last line: "N passed, N failed").
+# bash run.sh test [xunit options] : builds everything and runs the tests (last line: "N passed, N failed").
 # bash run.sh start : starts the shop, FTP and printer stand-ins and the Access database stand-in, then the program.
 set -uo pipefail
 cd "$(dirname "$0")"
@@ -19,7 +19,7 @@ case "${1:-}" in
 test)
   log=$(mktemp)
   dll=$(ls tests/selrorex.Tests/bin/Debug/net48/*/selrorex.Tests.dll | head -1)
-  xvfb-run -a mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" "$dll" -noappdomain -verbose | tee "$log"
+  xvfb-run -a mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" "$dll" -noappdomain -verbose "${@:2}" | tee "$log"
   total=$(grep -oP 'Total: \K[0-9]+' "$log" | tail -1)
   fallos=$(( $(grep -oP 'Failed: \K[0-9]+' "$log" | tail -1) + $(grep -oP 'Errors: \K[0-9]+' "$log" | tail -1) ))
   saltos=$(grep -oP 'Skipped: \K[0-9]+' "$log" | tail -1)
