@@ -35,7 +35,7 @@ namespace selrorex
             lblEstado.Text = conexionPlataforma.tipoestadopedidos(pedido.status);
             cmbEstado.SelectedIndex = cmbEstado.Items.IndexOf(lblEstado.Text);
             lblCliente.Text = (b.first_name + " " + b.last_name + " " + b.company).Trim();
-            lblDireccion.Text = $"{b.address_1} {b.address_2}, {b.postcode} {b.city} ({b.state}) {b.country}";
+            lblDireccion.Text = ($"{b.address_1} {b.address_2}").Trim() + $", {b.postcode} {b.city} ({b.state}) {b.country}";
             lblEmail.Text = b.email;
             lblTelefono.Text = b.phone;
             lblPago.Text = pedido.payment_method_title;
