@@ -66,8 +66,6 @@ namespace selrorex
             this.colTipo.ReadOnly = true;
             this.colClase.HeaderText = "Clase de impuesto web";
             this.colClase.Name = "colClase";
-            this.colClase.DisplayMember = "name";
-            this.colClase.ValueMember = "slug";
             this.dgvImpuestos.AllowUserToAddRows = false;
             this.dgvImpuestos.AllowUserToDeleteRows = false;
             this.dgvImpuestos.RowHeadersVisible = false;

@@ -49,7 +49,9 @@ namespace selrorex
                 await conexion.gaurdarimpuesto();
                 lblImpuestoWeb.Text = "Precios con impuestos: " + Settings.Default.impuestolabel;
                 clases = await conexion.getlistataxes();
-                colClase.DataSource = clases;
+                // The classes are listed by slug, the value the shop takes; under Mono a combo cell
+                // keeps the shown text as its value.
+                colClase.DataSource = clases.Select(c => c.slug).ToList();
             }
             catch (Exception ex)
             {
