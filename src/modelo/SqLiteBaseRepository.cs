@@ -60,7 +60,7 @@ namespace selrorex.modelo
                 cnn.Open();
              
 
-                // The id column is a local key only; lookups and updates go by idcategoria.
+                // The id column is a local key only; links are saved and looked up by idfamilia.
                 cnn.Execute
                  (@"create table Categoria
                       (
@@ -138,9 +138,9 @@ namespace selrorex.modelo
             using (var cnn = SimpleDbConnection())
             {
                 cnn.Open();
-                // A count above zero converts to true, so an existing idcategoria takes the update
-                // path.
-                bool result = cnn.ExecuteScalar<bool>("select count(1) from Categoria idfamilia where  idcategoria=@idcategoria", new { idcategoria = EnlaceCategoria.idcategoria });
+                // A count above zero converts to true, so a family already linked takes the update
+                // path; several families may share one category.
+                bool result = cnn.ExecuteScalar<bool>("select count(1) from Categoria idfamilia where  idfamilia=@idfamilia", new { idfamilia = EnlaceCategoria.idfamilia });
                 Console.WriteLine("existe" + result);
                 if (result)
                 {
@@ -150,7 +150,7 @@ namespace selrorex.modelo
                         , categoriafinal = @categoriafinal 
                         , nombre = @nombre 
                         
-                          where idcategoria = @idcategoria", EnlaceCategoria);
+                          where idfamilia = @idfamilia", EnlaceCategoria);
                     // An update returns -1 instead of a row id, so callers can tell that no insert
                     // happened.
                     return -1;
