@@ -22,7 +22,7 @@ namespace System.Data.OleDb
         {
             var ruta = (string)new DbConnectionStringBuilder { ConnectionString = ConnectionString }["Data Source"];
             if (!File.Exists(ruta)) ruta = ruta.Replace('\\', '/');
-            con.ConnectionString = "Data Source=" + ruta + ";FailIfMissing=True";
+            con.ConnectionString = "Data Source=" + ruta + ";FailIfMissing=True;Journal Mode=Wal";
             con.Open();
         }
 
