@@ -126,31 +126,47 @@ namespace selrorex.Tests
     {
         public static readonly List<string> Mensajes = new List<string>();
 
+        private static SynchronizationContext contexto;
+
         public static void Run(Func<Task> cuerpo, int segundos = 90)
         {
             Exception error = null;
             Mensajes.Clear();
+            var fin = new ManualResetEventSlim();
+            Hilo().Post(async _ =>
+            {
+                try { await cuerpo(); }
+                catch (Exception e) { error = e; }
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                fin.Set();
+            }, null);
+            if (!fin.Wait(segundos * 1000)) throw new TimeoutException("La prueba no termino a tiempo");
+            if (error != null) throw new Exception(error.Message, error);
+        }
+
+        /// <summary>
+        /// Mono's WindowsFormsSynchronizationContext posts through one static control made on the
+        /// first thread that used it, so every test runs on that same STA thread and its loop.
+        /// </summary>
+        private static SynchronizationContext Hilo()
+        {
+            if (contexto != null) return contexto;
+            var listo = new ManualResetEventSlim();
             var hilo = new Thread(() =>
             {
                 SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-                var contexto = new ApplicationContext();
+                contexto = SynchronizationContext.Current;
                 var reloj = new System.Windows.Forms.Timer { Interval = 100 };
                 reloj.Tick += (o, e) => CerrarMensajes();
                 reloj.Start();
-                SynchronizationContext.Current.Post(async _ =>
-                {
-                    try { await cuerpo(); }
-                    catch (Exception e) { error = e; }
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
-                    reloj.Stop();
-                    contexto.ExitThread();
-                }, null);
-                Application.Run(contexto);
+                listo.Set();
+                // A program's own Application.Run (Main) ends this loop too when its window closes.
+                while (true) Application.Run(new ApplicationContext());
             }) { IsBackground = true };
             hilo.SetApartmentState(ApartmentState.STA);
             hilo.Start();
-            if (!hilo.Join(segundos * 1000)) throw new TimeoutException("La prueba no termino a tiempo");
-            if (error != null) throw new Exception(error.Message, error);
+            listo.Wait();
+            return contexto;
         }
 
         private static void CerrarMensajes()
