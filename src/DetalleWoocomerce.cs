@@ -132,7 +132,8 @@ namespace selrorex
         private void btnPaginaAnterior_Click(object sender, EventArgs e)
         {
             btnPaginasiguiente.Enabled = true;
-            contadorpaginas--;
+            if (contadorpaginas > 1)
+                contadorpaginas--;
             pasarpagina();
         }
 
@@ -298,8 +299,8 @@ namespace selrorex
         }
         private void pasarpagina()
         {
-            // A counter of 1 or less loads nothing, and the grid keeps its current rows.
-            if (contadorpaginas > 1)
+            // The counter never goes below 1, so Previous on the first page reloads it.
+            if (contadorpaginas >= 1)
             {
                 // Resends the filters saved by the last apply, adding the page number.
                 Dictionary<string, string> filtrar = new Dictionary<string, string>
