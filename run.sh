@@ -27,7 +27,7 @@ test)
   [ "$fallos" -eq 0 ] && [ "$total" -gt 0 ] ;;
 start)
   # The Access database stand-in goes where the settings point (ruta, ficheromdb), by default ~/selrorex/datos.mdb.
-  config=$(find "$HOME/.local/share" "$HOME/.config" -name user.config -path '*selrorex*' 2>/dev/null | head -1)
+  config=$(find "$HOME/.local/share" "$HOME/.config" -name user.config -path '*/selrorex.exe*' 2>/dev/null | head -1)
   valor() { [ -n "$config" ] && sed -n "/name=\"$1\"/,/<\/value>/s:.*<value>\(.*\)</value>.*:\1:p" "$config" | head -1; }
   ruta=$(valor ruta); ruta=${ruta:-$HOME/selrorex}; ruta=${ruta//\\//}
   fichero=$(valor ficheromdb); fichero=${fichero:-datos.mdb}

@@ -137,7 +137,12 @@ namespace selrorex.Tests
             {
                 try { await cuerpo(); }
                 catch (Exception e) { error = e; }
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                // A dialog's loop ends only once this callback yields; its owner closes after it.
+                for (int i = 0; i < 20 && Application.OpenForms.Count > 0; i++)
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToList()) f.Close();
+                    await Task.Delay(50);
+                }
                 fin.Set();
             }, null);
             if (!fin.Wait(segundos * 1000)) throw new TimeoutException("La prueba no termino a tiempo");

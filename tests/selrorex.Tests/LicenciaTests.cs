@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using System.Reflection;
-using System.Threading.Tasks;
+using System.Threading;
 using System.Windows.Forms;
 using selrorex.activacion;
 using Xunit;
@@ -15,15 +15,13 @@ namespace selrorex.Tests
         {
             using (new Entorno())
             {
-                Form abierta = null;
                 Ui.Run(async () =>
                 {
                     MethodInfo main = typeof(Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic);
                     // Main runs the window's own message loop; the test goes on inside it.
-                    SynchronizationContextPost(() => main.Invoke(null, null));
-                    await Ui.Hasta(() => Application.OpenForms.Count > 0, "una ventana");
-                    abierta = Application.OpenForms[0];
-                    Assert.IsType<VentanadeActivacion>(abierta);
+                    SynchronizationContext.Current.Post(_ => main.Invoke(null, null), null);
+                    await Ui.Hasta(() => Application.OpenForms.OfType<VentanadeActivacion>().Any(), "la ventana de activacion");
+                    Form abierta = Application.OpenForms.OfType<VentanadeActivacion>().First();
                     Ui.Ctl<TextBox>(abierta, "txtLicencia").Text = "LIC-0001";
                     Ui.Ctl<TextBox>(abierta, "txtHash").Text = "abc";
                     Ui.Ctl<Button>(abierta, "btnActivar").PerformClick();
@@ -33,11 +31,6 @@ namespace selrorex.Tests
                     Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is FrmMenuPrincipal);
                 });
             }
-        }
-
-        private static void SynchronizationContextPost(Action accion)
-        {
-            System.Threading.SynchronizationContext.Current.Post(_ => accion(), null);
         }
 
         [Fact]
