@@ -36,7 +36,8 @@ start)
   mono stubs/ShopServer/bin/Debug/net48/ShopServer.exe 8080 stubs/ShopServer/seed.json & tienda=$!
   /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p 2121 -w -d "$ruta/ftp" -u tienda -P clave >/dev/null 2>&1 & ftp=$!
   trap 'kill $tienda $ftp 2>/dev/null' EXIT
-  exe=$(ls src/bin/Debug/net48/*/selrorex.exe | head -1)
+  exe=$(ls "$PWD"/src/bin/Debug/net48/*/selrorex.exe | head -1)
+  cd "$ruta"  # the program keeps its link database (enlace.sqlite) in the folder it starts in
   if [ -n "${DISPLAY:-}" ]; then mono "$exe"; else xvfb-run -a mono "$exe"; fi ;;
 *) echo "usage: bash run.sh test|start"; exit 2 ;;
 esac
