@@ -12,8 +12,19 @@ impresora() { # the CUPS-PDF queue "PDF", where it is missing
   lpadmin -p PDF -v cups-pdf:/ -E -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd
 }
 
+certificado() { # the FTP stand-in's certificate for 127.0.0.1, added to Mono's trusted roots as cert-sync stores them
+  pem=stubs/FtpServer/ftp.pem
+  if [ ! -f "$pem" ]; then
+    openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj /CN=127.0.0.1 -addext subjectAltName=IP:127.0.0.1 \
+      -keyout "$pem" -out "$pem.crt" 2>/dev/null && cat "$pem.crt" >> "$pem"
+  fi
+  confianza=$HOME/.config/.mono/new-certs/Trust
+  mkdir -p "$confianza" && cp "$pem.crt" "$confianza/$(openssl x509 -subject_hash -noout -in "$pem.crt").0"
+}
+
 dotnet build selrorex.sln -c Debug -v q -nologo || exit 1
 impresora
+certificado
 
 case "${1:-}" in
 test)
@@ -34,7 +45,7 @@ start)
   mkdir -p "$ruta/ftp"
   [ -f "$ruta/$fichero" ] || sqlite3 "$ruta/$fichero" < stubs/AccessDb/schema.sql
   mono stubs/ShopServer/bin/Debug/net48/ShopServer.exe 8080 stubs/ShopServer/seed.json & tienda=$!
-  /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p 2121 -w -d "$ruta/ftp" -u tienda -P clave >/dev/null 2>&1 & ftp=$!
+  /usr/bin/python3 stubs/FtpServer/servidor.py 2121 "$ruta/ftp" tienda clave stubs/FtpServer/ftp.pem >/dev/null 2>&1 & ftp=$!
   trap 'kill $tienda $ftp 2>/dev/null' EXIT
   exe=$(ls "$PWD"/src/bin/Debug/net48/*/selrorex.exe | head -1)
   cd "$ruta"  # the program keeps its link database (enlace.sqlite) in the folder it starts in

@@ -58,6 +58,8 @@ namespace selrorex.conexion
             
             FtpWebRequest request = (FtpWebRequest)WebRequest.Create(ipp);
             request.Method = WebRequestMethods.Ftp.UploadFile;
+            // The login and the file travel over TLS (explicit FTPS).
+            request.EnableSsl = true;
             
             request.Credentials = new NetworkCredential(Username, Password);
             // Copy the contents of the file to the request stream.  

@@ -58,8 +58,9 @@ namespace selrorex.Tests
                 CarpetaFtp = Path.Combine(Carpeta, "ftp");
                 Directory.CreateDirectory(CarpetaFtp);
                 puerto = PuertoLibre();
+                string servidor = Path.Combine(Raiz, "stubs", "FtpServer");
                 ftp = Process.Start(new ProcessStartInfo("/usr/bin/python3",
-                    $"-m pyftpdlib -i 127.0.0.1 -p {puerto} -w -d {CarpetaFtp} -u tienda -P clave") { UseShellExecute = false, RedirectStandardError = true });
+                    $"{servidor}/servidor.py {puerto} {CarpetaFtp} tienda clave {servidor}/ftp.pem") { UseShellExecute = false, RedirectStandardError = true });
                 ftp.ErrorDataReceived += (o, e) => { };
                 ftp.BeginErrorReadLine();
                 s.ftpServidor = "127.0.0.1:" + puerto;
