@@ -46,7 +46,7 @@ namespace selrorex
             cargando.Visible = true;
             productosweb = await wooecomerce.buscarproducto();
             Console.WriteLine("cuantos hay "+productosweb.Count.ToString());
-            System.Data.OleDb.OleDbConnection conexionsql = ConexionAccess.connectardbdapper();
+            using System.Data.OleDb.OleDbConnection conexionsql = ConexionAccess.connectardbdapper();
             // Access stores a true Yes/No value as -1, so only articles whose subidaweb is true
             // are listed.
             String sql = "SELECT Referencia ,Descripcion  FROM Articulos WHERE subidaweb = -1";

@@ -79,7 +79,7 @@ namespace selrorex.conexion
         {
             // Returns the highest Codigo plus one; an empty Clientes table gives no row, so the
             // result stays 0.
-            OleDbDataReader cmd = connectardb("select Top 1 (Codigo) + 1 as Numero from[Clientes] Order by Codigo desc");
+            using OleDbDataReader cmd = connectardb("select Top 1 (Codigo) + 1 as Numero from[Clientes] Order by Codigo desc");
             long numero = 0;
             while (cmd.Read())
             {
@@ -100,7 +100,7 @@ namespace selrorex.conexion
                 query = "SELECT Max(" + query + ".Numero)+1 AS Numero From " + query + " WHERE (((" + query + ".Numero) Between " + serie + "00000 And " + serie + "99999))";
             }
 
-            OleDbDataReader cmd = connectardb(query);
+            using OleDbDataReader cmd = connectardb(query);
             // This fallback is only returned when the reader yields no row, e.g. in 2024 it would
             // be 25.
             long numero = Int32.Parse(DateTime.Now.ToString("yy")) + 1;
@@ -125,7 +125,7 @@ namespace selrorex.conexion
         /// </summary>
         public static Object CrearDocumento(String sql, Object objetocabezeras)
         {
-            var con = connectardbdapper();
+            using var con = connectardbdapper();
             Console.WriteLine(con.Query(sql, objetocabezeras));
             con.Close();
             return objetocabezeras;

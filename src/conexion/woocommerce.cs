@@ -97,7 +97,7 @@ namespace selrorex.conexion
             // 12.10.
             string query2 = "SELECT Articulos.Referencia, Articulos.Descripcion, Articulos.Familia, Articulos.[PVP 1], Articulos.[Archivo Imagen] as imagen, [Tipos de Impuestos].IVA,  round([PVP 1] * (1 + ([IVA] / 100)),2)  AS ivacalculado , modificadoWeb ,  [Tipos de Impuestos].Codigo as codimpuesto  " +
                 "    FROM [Tipos de Impuestos] INNER JOIN Articulos ON [Tipos de Impuestos].Codigo = Articulos.[Tipo Impuesto]  where  subidaweb =-1  order by Familia , Referencia; ";
-            System.Data.OleDb.OleDbDataReader reader = ConexionAccess.connectardb(query2, Properties.Settings.Default.ruta + "\\" + Properties.Settings.Default.ficheromdb);
+            using System.Data.OleDb.OleDbDataReader reader = ConexionAccess.connectardb(query2, Properties.Settings.Default.ruta + "\\" + Properties.Settings.Default.ficheromdb);
             while (reader.Read())
             {
                 bool existe = false;
@@ -268,10 +268,10 @@ namespace selrorex.conexion
 
         private static void Cambiadoactualizadoweb(string referencia)
         {
-            // Only rows still flagged for upload and modification are reset. The statement is
-            // started without awaiting it, so it may finish after the loop moves on.
+            // Only rows still flagged for upload and modification are reset.
             string selectcodimpuesto = "Update Articulos set   modificadoWeb = 0 Where Referencia = @Referencia and  subidaweb =-1 and modificadoWeb=-1";
-            ConexionAccess.connectardbdapper().ExecuteAsync(selectcodimpuesto, new { Referencia = referencia });
+            using var conexion = ConexionAccess.connectardbdapper();
+            conexion.Execute(selectcodimpuesto, new { Referencia = referencia });
 
         }
 
@@ -376,7 +376,7 @@ namespace selrorex.conexion
             }
             string query = "SELECT * FROM Familias  where Codigo =" + codigofamilia.ToString();
 
-            System.Data.OleDb.OleDbDataReader reader = ConexionAccess.connectardb(query, Properties.Settings.Default.ruta + "\\" + Properties.Settings.Default.ficheromdb);
+            using System.Data.OleDb.OleDbDataReader reader = ConexionAccess.connectardb(query, Properties.Settings.Default.ruta + "\\" + Properties.Settings.Default.ficheromdb);
             while (reader.Read())
             {
                 string nombre = reader["Nombre"].ToString();
@@ -468,7 +468,8 @@ namespace selrorex.conexion
                     Console.WriteLine($"select {Selectque}");
                     // Customers are matched by billing e-mail, lower-cased, taking the first match
                     // only.
-                    reader = ConexionAccess.connectardbdapper().ExecuteReader(Selectque, new { Email = email });
+                    using var conexioncliente = ConexionAccess.connectardbdapper();
+                    reader = conexioncliente.ExecuteReader(Selectque, new { Email = email });
                     string numdocumentoelegido;
                     // Only "TPV" and "Bar Restaurante" give a document builder. Any other setting
                     // yields null.

@@ -1,3 +1,5 @@
+using System.Diagnostics;
+using System.IO;
 using selrorex.conexion;
 using Xunit;
 
@@ -24,8 +26,21 @@ namespace selrorex.Tests
         [Fact]
         public void ElCodigoDeClienteEsElSiguienteAlMayor()
         {
-            using (new Entorno())
+            using (var e = new Entorno())
+            {
                 Assert.Equal(2, ConexionAccess.utlimonumerodecliente());
+                ConexionAccess.ultimonumerodocumento(Albaranes, true);
+                // Both readers are closed with their connections, so nothing holds the database file.
+                Assert.Equal("", Abiertos(Path.Combine(e.Carpeta, "datos.mdb")));
+            }
+        }
+
+        static string Abiertos(string fichero)
+        {
+            var p = Process.Start(new ProcessStartInfo("find", $"/proc/{Process.GetCurrentProcess().Id}/fd -lname {fichero}*") { UseShellExecute = false, RedirectStandardOutput = true });
+            string salida = p.StandardOutput.ReadToEnd();
+            p.WaitForExit();
+            return salida.Trim();
         }
     }
 }
