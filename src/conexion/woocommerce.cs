@@ -246,7 +246,7 @@ namespace selrorex.conexion
 
 
                             }
-                            if (!producto[0].description.Equals(Descripcion))
+                            if (!producto[0].name.Equals(Descripcion))
                             {
                                 notificaccion = $" Cambiando descripcion   {producto[0].name} por {Descripcion}";
                                 agregaracciondesubida(datagrid, $"Actualizando {notificaccion}");
@@ -391,9 +391,11 @@ namespace selrorex.conexion
                 Console.WriteLine("cREANDO cATEGORIA " + nombre);
                 try
                 {
-                    // If the store rejects the category, for example because it is a duplicate,
-                    // the error is swallowed and the result stays null.
-                    ProductCategory response = await wc.Category.Add(newCategory);
+                    // A category of that name already in the store is linked instead of created
+                    // again. If the store rejects the category, the error is swallowed and the
+                    // result stays null.
+                    ProductCategory response = (await wc.Category.GetAll(new Dictionary<string, string>() { { "search", nombre } }))
+                        .FirstOrDefault(c => string.Equals(c.name, nombre, StringComparison.OrdinalIgnoreCase)) ?? await wc.Category.Add(newCategory);
                     SqLiteEnlaceCategoriarRepository sqenlace = new SqLiteEnlaceCategoriarRepository();
                     enlacecagoria = new EnlaceCategoria();
                     enlacecagoria.idcategoria = int.Parse(response.id.ToString());

@@ -106,7 +106,7 @@ namespace ShopServer
                 case "POST products/#":
                     return Product(Merge(Find("products", id), body));
                 case "GET products/categories":
-                    return Page(List("categories"), q);
+                    return Page(List("categories").Where(c => q["search"] == null || ((string)c["name"]).IndexOf(q["search"], StringComparison.OrdinalIgnoreCase) >= 0), q);
                 case "POST products/categories":
                     string name = (string)body["name"];
                     if (string.IsNullOrEmpty(name))

@@ -55,13 +55,13 @@ namespace selrorex.Tests
                     new SqLiteEnlaceCategoriarRepository().guardartaxex(new Taxes { Codigo = i.ToString(), tax_class = "" });
                 Ui.Run(async () =>
                 {
-                    // The first upload creates the family's category (Bebidas already exists in the shop, so family 1 stays unlinked).
+                    // The first upload creates the family's category (Bebidas already exists in the shop, and family 1 is linked to it).
                     int comida = await Subir(e, "NUE1", 2);
                     Assert.Equal(comida, (int)e.Tienda.Data["categories"].Single(c => (string)c["name"] == "Comida")["id"]);
                     var w = new EnlacewoocomerceFamilia();
                     w.Show();
                     var familias = Ui.Ctl<DataGridView>(w, "dataGridViewenlace");
-                    Assert.Equal(new[] { "1", "Bebidas", "", "", "Selecionar" }, Fila(familias, 0));
+                    Assert.Equal(new[] { "1", "Bebidas", "", "Bebidas", "Selecionar" }, Fila(familias, 0));
                     Assert.Equal(new[] { "2", "Comida", "", "Comida", "Selecionar" }, Fila(familias, 1));
                     Assert.Equal(new[] { "4", "Cafes", "", "Cafes", "Selecionar" }, Fila(familias, 3));
 
@@ -71,7 +71,7 @@ namespace selrorex.Tests
                     await Elegir(w, 2, comida);
                     Func<IEnumerable<string>> filas = () => e.Enlaces("select idfamilia, idcategoria, categoriafinal from Categoria order by idfamilia")
                         .Select(f => $"{f.idfamilia}:{f.idcategoria}>{f.categoriafinal}");
-                    Assert.Equal(new[] { $"2:{comida}>11", $"3:{comida}>{comida}", $"4:{comida + 1}>-1" }, filas());
+                    Assert.Equal(new[] { "1:10>-1", $"2:{comida}>11", $"3:{comida}>{comida}", $"4:{comida + 1}>-1" }, filas());
                     Assert.Equal(11, await Subir(e, "NUE2", 2));
                     Assert.Equal(comida, await Subir(e, "NUE3", 3));
 
@@ -81,7 +81,7 @@ namespace selrorex.Tests
                     Assert.Equal(comida, await Subir(e, "NUE4", 2));
                     // Choosing again for the family updates its link; no row is added.
                     await Elegir(w, 1, 12);
-                    Assert.Equal(new[] { $"2:{comida}>12", $"3:{comida}>{comida}", $"4:{comida + 1}>-1" }, filas());
+                    Assert.Equal(new[] { "1:10>-1", $"2:{comida}>12", $"3:{comida}>{comida}", $"4:{comida + 1}>-1" }, filas());
                 });
             }
         }

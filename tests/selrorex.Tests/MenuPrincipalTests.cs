@@ -64,9 +64,9 @@ namespace selrorex.Tests
                         boton.PerformClick();
                         await Ui.Hasta(() => !cargando.Visible && Log().Any(t => t.StartsWith("Cafe solo")), "el fin de la subida");
 
-                        // Bebidas is in the shop already (not linked, so its articles wait); Comida and Cafes are created.
+                        // Bebidas is in the shop already and is linked as it is; Comida and Cafes are created.
                         Assert.Equal(new[] { "Bebidas", "Desayunos", "Tienda", "Comida", "Cafes" }, tienda["categories"].Select(c => (string)c["name"]));
-                        Assert.Equal(new[] { "2:" + Categoria("Comida"), "4:" + Categoria("Cafes") }, e.Enlaces("select * from Categoria").Select(c => $"{c.idfamilia}:{c.idcategoria}"));
+                        Assert.Equal(new[] { "1:" + Categoria("Bebidas"), "2:" + Categoria("Comida"), "4:" + Categoria("Cafes") }, e.Enlaces("select * from Categoria").Select(c => $"{c.idfamilia}:{c.idcategoria}"));
                         Assert.Equal(5, tienda["products"].Count());
                         JToken cafe = Producto("REF005");
                         Assert.Equal(("Cafe solo", incluidos == "yes" ? 1.32m : 1.20m, "tasa-reducida", Categoria("Cafes"), "http://127.0.0.1/imagenes/cafe.png"),
