@@ -39,10 +39,10 @@ namespace selrorex.POJO
         public string totals_grouped_by { get; set; }
 
         /// <summary>
-        /// Read as a list of strings, so each totals entry has to be a JSON string to deserialize.
+        /// The figures of each period, keyed by the period.
         /// </summary>
         [JsonProperty("totals")]
-        public List<string> totals { get; set; }
+        public Dictionary<string, wooercomerce.totales> totals { get; set; }
 
         [JsonProperty("total_customers")]
         public int total_customers { get; set; }

@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Net;
 using System.Threading.Tasks;
+using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using selrorex.Comunicacion;
 using selrorex.POJO;
@@ -33,6 +35,10 @@ namespace selrorex.Tests
                 Assert.Equal(esperado.Take(5), new[] { d.total_sales, d.total_orders, d.total_items, d.average_sales, d.total_tax });
                 Assert.Equal(int.Parse(esperado[5]), d.totales.Count);
                 Assert.Equal(esperado[0], d.totales.Sum(t => decimal.Parse(t.sales, CultureInfo.InvariantCulture)).ToString("0.00", CultureInfo.InvariantCulture));
+                // The same report read into its own type, with the figures of each day.
+                string json = new WebClient().DownloadString(Properties.Settings.Default.urlWeb + "/wp-json/wc/v3/reports/sales?consumer_key=ck_local&consumer_secret=cs_local");
+                reportsales informe = JsonConvert.DeserializeObject<List<reportsales>>(json).Single();
+                Assert.Equal(esperado[1], informe.totals.Values.Sum(t => int.Parse(t.orders)).ToString());
             }
         }
 
