@@ -178,6 +178,7 @@ namespace selrorex.Programas
             Int32 linea = 1;
             foreach (WooCommerceNET.WooCommerce.v2.OrderLineItem lt in l)
             {
+                int iva = this.obteneriva(lienasdynamic, lt.tax_class);
                 var lineafactura = new
                 {
                     Numero = numero,
@@ -190,7 +191,7 @@ namespace selrorex.Programas
                     Cantidad = lt.quantity,
                     Precio = lt.price.ToString().Replace(".", ","),
                     Descuento = 0,
-                    IVA = 0,
+                    IVA = iva,
                     RE = 0
                 };
 
@@ -266,7 +267,8 @@ namespace selrorex.Programas
                     Camarero = 0,
                     Mesa = 0,
                     Cuenta = 0,
-                    Entrega = (order.total + order.total_tax).ToString().Replace(".", ","),
+                    // The order total already includes its tax.
+                    Entrega = order.total.ToString().Replace(".", ","),
                     
                     Facturado = 0,
                     Documento = "",

@@ -124,13 +124,14 @@ namespace selrorex.Tests
                     Assert.Equal(new object[] { 2L, "Luis Martínez", "Sevilla", "SE" },
                         new[] { cliente["Codigo"], cliente["Razon Social"], cliente["Poblacion"], cliente["Provincia"] });
                     Assert.Equal(2, e.Access("select * from Clientes").Count);
-                    var cabecera = e.Access($"select Numero, Cliente from [Cabecera {tipo} de Venta]").Single();
+                    var cabecera = e.Access($"select * from [Cabecera {tipo} de Venta]").Single();
                     Assert.Equal(new object[] { 100001L, 2L }, new object[] { cabecera.Numero, cabecera.Cliente });
+                    if (tipo == "Tickets")
+                        Assert.Equal("21,93", cabecera.Entrega);
                     var lineas = e.Access($"select Numero, Articulo, IVA from [Lineas {tipo} de Venta] order by Linea");
                     Assert.All(lineas, l => Assert.Equal(100001L, l.Numero));
                     Assert.Equal("REF002,REF005,REF004", string.Join(",", lineas.Select(l => l.Articulo)));
-                    if (tipo != "Facturas")
-                        Assert.Equal("10,0,21", string.Join(",", lineas.Select(l => l.IVA)));
+                    Assert.Equal("10,0,21", string.Join(",", lineas.Select(l => l.IVA)));
                     var enlace = e.Enlaces("select idpedidoweb, idnumerolocal, documento from pedidos").Single();
                     Assert.Equal(new object[] { "102", "100001", tipo }, new object[] { enlace.idpedidoweb, enlace.idnumerolocal, enlace.documento });
                 }
