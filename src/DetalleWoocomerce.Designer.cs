@@ -423,7 +423,7 @@ namespace selrorex
             this.btnPaginaAnterior.IconChar = FontAwesome.Sharp.IconChar.ArrowLeft;
             this.btnPaginaAnterior.IconColor = System.Drawing.Color.White;
             this.btnPaginaAnterior.IconSize = 40;
-            this.btnPaginaAnterior.Location = new System.Drawing.Point(979, 524);
+            this.btnPaginaAnterior.Location = new System.Drawing.Point(474, 471);
             this.btnPaginaAnterior.Name = "btnPaginaAnterior";
             this.btnPaginaAnterior.Rotation = 0D;
             this.btnPaginaAnterior.Size = new System.Drawing.Size(121, 79);
@@ -444,7 +444,7 @@ namespace selrorex
             this.btnPaginasiguiente.IconChar = FontAwesome.Sharp.IconChar.ArrowRight;
             this.btnPaginasiguiente.IconColor = System.Drawing.Color.White;
             this.btnPaginasiguiente.IconSize = 40;
-            this.btnPaginasiguiente.Location = new System.Drawing.Point(1137, 524);
+            this.btnPaginasiguiente.Location = new System.Drawing.Point(601, 471);
             this.btnPaginasiguiente.Name = "btnPaginasiguiente";
             this.btnPaginasiguiente.Rotation = 0D;
             this.btnPaginasiguiente.Size = new System.Drawing.Size(121, 79);
@@ -465,7 +465,7 @@ namespace selrorex
             this.cmdRecargarDatos.IconChar = FontAwesome.Sharp.IconChar.Sync;
             this.cmdRecargarDatos.IconColor = System.Drawing.Color.White;
             this.cmdRecargarDatos.IconSize = 40;
-            this.cmdRecargarDatos.Location = new System.Drawing.Point(461, 471);
+            this.cmdRecargarDatos.Location = new System.Drawing.Point(347, 471);
             this.cmdRecargarDatos.Name = "cmdRecargarDatos";
             this.cmdRecargarDatos.Rotation = 0D;
             this.cmdRecargarDatos.Size = new System.Drawing.Size(121, 79);

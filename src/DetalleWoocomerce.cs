@@ -48,11 +48,12 @@ namespace selrorex
         }
 
         /// <summary>
-        /// Resets only the controls. The end date, page counter and saved filter fields keep their
-        /// values.
+        /// Resets the controls and the page counter. The end date and saved filter fields keep
+        /// their values.
         /// </summary>
         private void Cargamosfiltrodefecto()
         {
+            contadorpaginas = 1;
            tbnumeroregistro.Text = Properties.Settings.Default.totalregistroparamostrar;
             cmbaccionlote.SelectedIndex = 0;
            comboBoxestadopedido.SelectedIndex = 0;
@@ -68,8 +69,9 @@ namespace selrorex
         {
             cargando.Visible = true;
             
-            dtglistadowoocomerce.Rows.Clear();
             var identidades = await conexionPlataforma.Listadepedidos(filtrar);
+            // Cleared only once the rows have come, so two loads in a row don't mix their rows.
+            dtglistadowoocomerce.Rows.Clear();
             // An empty page disables Next. Only the paging buttons enable it again.
             if (identidades.Count == 0)
             {
@@ -81,9 +83,9 @@ namespace selrorex
                 if (metodosdepago != null)
                 {
                     
-                    // Picks the first gateway whose id contains the order's method. A missing
-                    // match gives null, which concatenates as empty text.
-                    metododepago = metodosdepago.Find(buscarid => buscarid.id.Contains(item.payment_method))?.title;
+                    // Picks the first gateway whose id contains the order's method; an order with no
+                    // method matches none. A missing match gives null, which concatenates as empty text.
+                    metododepago = metodosdepago.Find(buscarid => !string.IsNullOrEmpty(item.payment_method) && buscarid.id.Contains(item.payment_method))?.title;
                 }
                 // Isqlite is only assigned after this method is first called from Load. It is set
                 // by the time this runs only because the method returns to Load at the await
@@ -139,6 +141,8 @@ namespace selrorex
 
         private void btnaplicarfiltro_Click(object sender, EventArgs e)
         {
+            // A new filter starts again at its first page.
+            contadorpaginas = 1;
             selecionadofiltro = conexionPlataforma.tipoestadowoo(comboBoxestadopedido.Text.ToString());
             buscar = textBoxfiltrobuscarwoo.Text;
             numeroregistro = tbnumeroregistro.Text;
@@ -216,8 +220,7 @@ namespace selrorex
                                 cargando.Text = "Importando  \r\n " + Properties.Settings.Default.Tipododecumento + " \r\n" + idpedido.ToString();
                                 dtglistadowoocomerce.Rows[i].DefaultCellStyle.ForeColor = Color.Red;
                                 // The download asks for the order only with status completed. When
-                                // nothing is imported, column 6 is left as is, but the row still
-                                // turns green and is counted.
+                                // nothing is imported, column 6 is left as is and the row stays red.
                                 object[] claveadenaporpedido = await conexionPlataforma.descargarpedidos(
                                                          new Dictionary<string, string>
                                                         {
@@ -229,14 +232,14 @@ namespace selrorex
                                 {
                                     string[] claveactual = (string[])claveadenaporpedido[1];
                                        dtglistadowoocomerce.Rows[i].Cells[6].Value = Properties.Settings.Default.Tipododecumento.Substring(0, 2)+" : "+claveactual[0];
+                                    dtglistadowoocomerce.Rows[i].DefaultCellStyle.ForeColor = Color.Green;
+                                    totalimportados++;
                                 }
                                 else
                                 {
                                     igorarimportados = true;
                                 }
-                                dtglistadowoocomerce.Rows[i].DefaultCellStyle.ForeColor = Color.Green;
                                 cargando.Visible = false;
-                                totalimportados++;
                             }
                             else
                             {
@@ -320,7 +323,8 @@ namespace selrorex
         private async void dtglistadowoocomerce_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             
-            if (dtglistadowoocomerce.Columns.Count - 1 == e.ColumnIndex)
+            // A click on the header has row index -1 and opens nothing.
+            if (dtglistadowoocomerce.Columns.Count - 1 == e.ColumnIndex && e.RowIndex >= 0)
             {
                 this.cargando.Visible = true;
                 string numeropedido = dtglistadowoocomerce.Rows[e.RowIndex].Cells[1].Value.ToString();

@@ -54,6 +54,11 @@ namespace selrorex.Tests
                         new[] { c[2].Value, c[4].Value, c[5].Value, c[6].Value });
                     Assert.Equal("Contra reembolso COD-102", Fila(v, "102")[4].Value);
                     Assert.Equal("", Fila(v, "102")[6].Value);
+                    // A click on the last column's header opens no order.
+                    var grid = Grid(v);
+                    Ui.Llamar(v, "dtglistadowoocomerce_CellContentClick", grid, new DataGridViewCellEventArgs(grid.Columns.Count - 1, -1));
+                    await Task.Delay(200);
+                    Assert.False(Ui.Campo<Control>(v, "cargando").Visible);
                 });
             }
         }
@@ -85,6 +90,21 @@ namespace selrorex.Tests
                     await Ui.Hasta(() => Ids(v) == "104,103", "la pagina siguiente");
                     Pulsar(v, "btnPaginaAnterior");
                     await Ui.Hasta(() => Ids(v) == "106,105", "la vuelta a la primera pagina");
+                    // A new filter starts again at its first page.
+                    Pulsar(v, "btnPaginasiguiente");
+                    await Ui.Hasta(() => Ids(v) == "104,103", "la segunda pagina");
+                    Ui.Ctl<TextBox>(v, "tbnumeroregistro").Text = "3";
+                    Pulsar(v, "btnaplicarfiltro");
+                    await Ui.Hasta(() => Ids(v) == "106,105,104", "la primera pagina de 3");
+                    Pulsar(v, "btnPaginasiguiente");
+                    await Ui.Hasta(() => Ids(v) == "103,102,101", "la segunda pagina de 3");
+                    // The paging buttons lie inside the window, clear of the others.
+                    foreach (string nombre in new[] { "btnPaginaAnterior", "btnPaginasiguiente" })
+                    {
+                        Control b = Ui.Ctl<Button>(v, nombre);
+                        Assert.True(v.ClientRectangle.Contains(b.Bounds), nombre);
+                        Assert.DoesNotContain(v.Controls.Cast<Control>(), c => c != b && c.Visible && c.Bounds.IntersectsWith(b.Bounds));
+                    }
                 });
         }
 
