@@ -1,6 +1,7 @@
 using selrorex.Properties;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Linq;
 using WooCommerceNET.WooCommerce.v2;
 
 namespace selrorex.imprimirdocumentos
@@ -13,6 +14,7 @@ namespace selrorex.imprimirdocumentos
         private PrintDocument print;
         private object datosobjeto;
         private string numerodocumentoenmdb;
+        private int lineasimpresas;
 
         public IMPRIMIR(object datosobjeto, string numerodocumentoenmdb)
         {
@@ -35,7 +37,7 @@ namespace selrorex.imprimirdocumentos
 
         private void imprimir(object sender, PrintPageEventArgs e)
         {
-            Font fuente = new Font("Arial", 12, FontStyle.Regular, GraphicsUnit.Point);
+            using Font fuente = new Font("Arial", 12, FontStyle.Regular, GraphicsUnit.Point);
             int y = 0;
 
 
@@ -61,10 +63,15 @@ namespace selrorex.imprimirdocumentos
             e.Graphics.DrawString(" ct. Descripcion. ", fuente, Brushes.Black, 0, y += 15);
             e.Graphics.DrawString("--------------------------------", fuente, Brushes.Black, 0, y += 15);
 
-            // Everything is drawn on a single page, and HasMorePages is never set, so items past
-            // the page end are cut off.
-            foreach (OrderLineItem lineasdelpedido in pedido.line_items)
+            // Items that don't fit go on to the next page, below the same heading.
+            foreach (OrderLineItem lineasdelpedido in pedido.line_items.Skip(lineasimpresas))
             {
+                if (y + 30 > e.PageBounds.Height)
+                {
+                    e.HasMorePages = true;
+                    return;
+                }
+                lineasimpresas++;
                 // The line total and its tax are added together, so 10 plus 2.1 prints as 12.1.
                 e.Graphics.DrawString(string.Format(
                     " {0}  - {1} ", lineasdelpedido.name,
